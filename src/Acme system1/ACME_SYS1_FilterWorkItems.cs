@@ -1,0 +1,9 @@
+namespace Generate_Yearly_Report.Acme_system1
+{
+    /// <summary>
+    /// The activity built from Acme system1\ACME_SYS1_FilterWorkItems.xaml.
+    /// </summary>
+    public class ACME_SYS1_FilterWorkItems : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Generate_Yearly_Report.Acme_system1
+{
+    /// <summary>
+    /// The activity built from Acme system1\ACME_SYS1_UpdateStatus.xaml.
+    /// </summary>
+    public class ACME_SYS1_UpdateStatus : System.Activities.Activity
+    {
+    }
+}
